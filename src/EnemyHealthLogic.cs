@@ -116,6 +116,10 @@ public class EnemyHealthLogic : MonoBehaviour
         if (!isFrosted)
         {
             isFrosted = true;
+            if (enemyAi != null)
+            {
+                enemyAi.SlowDown(frostSlowAmount);
+            }
             StartCoroutine(FrostDamageOverTime());
             StartCoroutine(FrostDurationTimer());
         }

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// time.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps UnityEngine.Object equality for graphs that use the EnemyAi name. The method name
