@@ -31,6 +31,8 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         public string name { get; internal set; }
+
+        public GameObject[] GetRootGameObjects() => Engine.objects.ToArray();
     }
 
     public static class SceneManager

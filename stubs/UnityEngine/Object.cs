@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -51,6 +52,7 @@ namespace UnityEngine
                 if (component is Transform) continue;
                 var copy = (Component)((Object)component).MemberwiseClone();
                 copy.Attach(clone);
+                clone.components.Add(copy);
                 map[component] = copy;
                 copies.Add(copy);
             }
@@ -124,6 +126,8 @@ namespace UnityEngine
             }
             return default;
         }
+
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
 
         /// <summary>Outside a scene build, Awake runs at once, as in Unity.</summary>
         public T AddComponent<T>() where T : Component, new()
