@@ -126,13 +126,14 @@ internal static class Scenes
 
     private static void CustomAimMode()
     {
+        // First, so that it wakes before the scripts that read GameManager.Instance in their Awake.
+        var gameManager = Add<GameManager>(new GameObject("GameManager"));
         var crosshair = Add<CrosshairUI>(new GameObject("CrosshairUI"),
             ("magazineText", Add<TextMeshProUGUI>(new GameObject("MagazineText"))),
             ("storedAmmoText", Add<TextMeshProUGUI>(new GameObject("StoredAmmoText"))));
         var player = new GameObject("Player");
         var controller = Add<CAMAimController>(player);
-        // First to wake: the others read GameManager.Instance in their Awake.
-        Add<GameManager>(new GameObject("GameManager"), ("crosshairUi", crosshair), ("aimController", controller));
+        Set(gameManager, ("crosshairUi", crosshair), ("aimController", controller));
         Add<CAMUtilities>(new GameObject("CAMUtilities"),
             ("aimGunHandShotGun", Add<MultiAimConstraint>(new GameObject("AimGunHandShotGun"))),
             ("handIkAimConstraint", Add<MultiAimConstraint>(new GameObject("HandIkAimConstraint"))));
@@ -181,9 +182,11 @@ internal static class Scenes
     }
 
     /// <summary>Adds a script and sets its serialized fields, as the scene file would.</summary>
-    private static T Add<T>(GameObject o, params (string field, object value)[] fields) where T : Component, new()
+    private static T Add<T>(GameObject o, params (string field, object value)[] fields) where T : Component, new() =>
+        Set(o.AddComponent<T>(), fields);
+
+    private static T Set<T>(T component, params (string field, object value)[] fields)
     {
-        var component = o.AddComponent<T>();
         foreach (var (field, value) in fields)
         {
             typeof(T).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(component, value);

@@ -32,8 +32,6 @@ namespace UnityEngine
 
         public override int GetHashCode() => base.GetHashCode();
 
-        public override string ToString() => name;
-
         /// <summary>
         /// A new object "Name(Clone)" with a copy of each component; references to the original's
         /// own object or components point at the copy's.
@@ -112,8 +110,6 @@ namespace UnityEngine
 
         public Transform transform { get; }
 
-        public GameObject gameObject => this;
-
         public void SetActive(bool value) => activeSelf = value;
 
         public bool CompareTag(string value) => tag == value;
@@ -164,8 +160,6 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
-
-        public bool CompareTag(string tag) => gameObject.CompareTag(tag);
     }
 
     public class Behaviour : Component
@@ -195,11 +189,7 @@ namespace UnityEngine
         internal double due;
     }
 
-    public class YieldInstruction
-    {
-    }
-
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed class WaitForSeconds
     {
         internal readonly float seconds;
 
