@@ -1,3 +1,4 @@
+// Part of the example host, which does the Unity player's part: the commands a player types.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

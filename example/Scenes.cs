@@ -1,3 +1,4 @@
+// Part of the example host, which does the Unity player's part: the scenes, built in code.
 using System;
 using System.Reflection;
 using Cinemachine;
