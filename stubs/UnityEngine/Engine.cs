@@ -28,14 +28,7 @@ namespace UnityEngine
         /// </summary>
         public static void LoadScene(string name)
         {
-            foreach (var o in objects)
-            {
-                o.destroyed = true;
-                o.components.ForEach(c => c.destroyed = true);
-            }
-            objects.Clear();
-            components.Clear();
-            routines.Clear();
+            foreach (var o in objects.ToArray()) Remove(o);
             destroys.Clear();
             SceneName = name;
             building = true;
@@ -188,16 +181,20 @@ namespace UnityEngine
                 if (time < d.due - 1e-6) continue;
                 destroys.Remove(d);
                 d.target.destroyed = true;
-                if (d.target is GameObject o)
-                {
-                    objects.Remove(o);
-                    foreach (var c in o.components)
-                    {
-                        c.destroyed = true;
-                        components.Remove(c);
-                        routines.RemoveAll(r => r.owner == c);
-                    }
-                }
+                if (d.target is GameObject o) Remove(o);
+            }
+        }
+
+        /// <summary>Takes the object, its components and their coroutines out of the scene.</summary>
+        private static void Remove(GameObject o)
+        {
+            o.destroyed = true;
+            objects.Remove(o);
+            foreach (var c in o.components)
+            {
+                c.destroyed = true;
+                components.Remove(c);
+                routines.RemoveAll(r => r.owner == c);
             }
         }
     }
