@@ -145,20 +145,23 @@ public class DraingInput : MonoBehaviour
     }
 
     /// <summary>
-    /// Takes the gap between first and last point as the radius and requires every point's distance
-    /// from the first point to stay within recognitionThreshold of it. At least 10 points are
-    /// needed.
+    /// Takes the points' mean as the centre and their mean distance from it as the radius, and
+    /// requires every point's distance from the centre to stay within recognitionThreshold of the
+    /// radius. At least 10 points are needed.
     /// </summary>
     private bool IsCircle(List<Vector2> points)
     {
         if (points.Count < 10) return false;
 
-        float radius = Vector2.Distance(points[0], points[points.Count - 1]);
+        Vector2 center = Vector2.zero;
+        foreach (Vector2 point in points) center += point / points.Count;
+        float radius = 0f;
+        foreach (Vector2 point in points) radius += Vector2.Distance(point, center) / points.Count;
         float maxDeviation = 0f;
 
-        for (int i = 1; i < points.Count; i++)
+        for (int i = 0; i < points.Count; i++)
         {
-            float deviation = Mathf.Abs(Vector2.Distance(points[i], points[0]) - radius);
+            float deviation = Mathf.Abs(Vector2.Distance(points[i], center) - radius);
             if (deviation > maxDeviation)
             {
                 maxDeviation = deviation;

@@ -139,7 +139,7 @@ public class EnemyAi : MonoBehaviour
     }
 
     /// <summary>
-    /// If the player is gone, isPlayerInRange keeps its previous value.
+    /// If the player is gone, the player counts as out of range.
     /// </summary>
     void DetectPlayer()
     {
@@ -148,6 +148,10 @@ public class EnemyAi : MonoBehaviour
         {
             float distanceToPlayer = Vector2.Distance(transform.position, player.position);
             isPlayerInRange = distanceToPlayer <= detectionRange;
+        }
+        else
+        {
+            isPlayerInRange = false;
         }
     }
 

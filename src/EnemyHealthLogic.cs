@@ -12,6 +12,7 @@ public class EnemyHealthLogic : MonoBehaviour
 
     // Fire effect variables
     private bool isOnFire = false;
+    private Coroutine fireDamageRoutine;
     public float fireDamagePerSecond = 5f;
     public float fireDuration = 3f; // Time in seconds the fire effect lasts
     private SpriteRenderer spriteRenderer;
@@ -19,6 +20,7 @@ public class EnemyHealthLogic : MonoBehaviour
 
     // Frost effect variables
     private bool isFrosted = false;
+    private Coroutine frostDamageRoutine;
     public float frostDamagePerSecond = 3f;
     public float frostDuration = 3f;
     public float frostSlowAmount = 0.5f; // Slow the enemy by 50%
@@ -43,7 +45,8 @@ public class EnemyHealthLogic : MonoBehaviour
     // Function to take damage
     public void TakeDamage(int damage)
     {
-        // Health is clamped at 0, and reaching 0 triggers Die.
+        // Health is clamped at 0, and reaching 0 triggers Die once: later hits are ignored.
+        if (currentHealth <= 0) return;
         currentHealth -= damage;
 
         // Ensure health doesn't drop below 0
@@ -78,7 +81,7 @@ public class EnemyHealthLogic : MonoBehaviour
         if (!isOnFire)
         {
             isOnFire = true;
-            StartCoroutine(FireDamageOverTime());
+            fireDamageRoutine = StartCoroutine(FireDamageOverTime());
             StartCoroutine(FireDurationTimer());
         }
     }
@@ -104,9 +107,9 @@ public class EnemyHealthLogic : MonoBehaviour
     // Function to stop fire damage over time
     public void StopFireDamage()
     {
-        // The damage loop checks this flag, so clearing it ends the ticks after the current wait.
+        // Stops the damage loop at once, so a new burn starts a single fresh loop.
         isOnFire = false;
-        StopCoroutine(FireDamageOverTime());
+        StopCoroutine(fireDamageRoutine);
     }
 
     // Function to apply frost damage over time
@@ -120,7 +123,7 @@ public class EnemyHealthLogic : MonoBehaviour
             {
                 enemyAi.SlowDown(frostSlowAmount);
             }
-            StartCoroutine(FrostDamageOverTime());
+            frostDamageRoutine = StartCoroutine(FrostDamageOverTime());
             StartCoroutine(FrostDurationTimer());
         }
     }
@@ -144,8 +147,9 @@ public class EnemyHealthLogic : MonoBehaviour
     // Function to stop the frost effect and restore normal movement speed
     public void StopFrostEffect()
     {
-        // The frost loop stops on its next check of this flag.
+        // Stops the frost loop at once, so a new frost starts a single fresh loop.
         isFrosted = false;
+        StopCoroutine(frostDamageRoutine);
 
         // Restore Enemy's movement speed
         if (enemyAi != null)

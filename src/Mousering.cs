@@ -25,14 +25,14 @@ public class Mousering : MonoBehaviour
         if (ringObject != null)
         {
             ringRectTransform = ringObject.GetComponent<RectTransform>();
+
+            // Hidden until a spell is ready.
+            ringObject.SetActive(false);
         }
         else
         {
             Debug.LogError("Ring object not assigned!");
         }
-
-        // Hidden until a spell is ready.
-        ringObject.SetActive(false);
     }
 
     // Update is called once per frame
@@ -63,7 +63,7 @@ public class Mousering : MonoBehaviour
             // Set the ring's position relative to the player's position
             ringObject.transform.position = player.position + direction;
         }
-        else
+        else if (ringObject != null)
         {
             // Hide the ring when the spell is not ready
             ringObject.SetActive(false);

@@ -74,8 +74,11 @@ public class MenuAndAimModeTests : SceneTest
         Assert.False(freeLook.m_XAxisRecentering.m_enabled || freeLook.m_YAxisRecentering.m_enabled);
         Assert.Equal(0f, shotgun.weight);
         Assert.Equal(0f, handIk.weight);
-        Run("frames 1");
-        Assert.Equal(0.005f, freeLook.m_YAxis.Value, 5);
+        Run("frames 2");
+        Assert.Equal(0.03f, freeLook.m_XAxis.Value, 5);
+        Assert.Equal(0.01f, freeLook.m_YAxis.Value, 5);
+        Run("action Look canceled", "frames 1");
+        Assert.Equal(0.03f, freeLook.m_XAxis.Value, 5);
     }
 
     [Fact]
@@ -90,7 +93,7 @@ public class MenuAndAimModeTests : SceneTest
         Run("action Fire performed");
         for (int i = 0; i < 51 && aimCamera.m_LookAt != sphere; i++) Run("frames 1");
         Assert.Same(sphere, aimCamera.m_LookAt);
-        Assert.Equal(2, All("AimTarget").Length);
+        Assert.Single(All("AimTarget"));
         Run("frames 49");
         Assert.Same(sphere, aimCamera.m_LookAt);
         Run("frames 2");
@@ -108,9 +111,15 @@ public class MenuAndAimModeTests : SceneTest
         Run("action Fire performed", "frames 52");
         Assert.Equal("0 | 1", Get<TextMeshProUGUI>("MagazineText").text);
 
-        Run("frames 50", "action Fire performed", "frames 52");
+        var aimCamera = Get<CinemachineVirtualCamera>("PlayerTPCamera");
+        Run("frames 50", "action Fire performed");
+        for (int i = 0; i < 52; i++)
+        {
+            Run("frames 1");
+            Assert.Equal("AimTarget", aimCamera.m_LookAt.name);
+        }
         Assert.Equal("0 | 1", Get<TextMeshProUGUI>("MagazineText").text);
-        Assert.Equal(2, All("AimTarget").Length);
+        Assert.Single(All("AimTarget"));
     }
 
     [Fact]
@@ -132,5 +141,10 @@ public class MenuAndAimModeTests : SceneTest
         Run("load CustomAimMode", "frames 1");
         AssertNear(10f, 216.87f, 0, GameObject.Find("CamPivot").transform.rotation.eulerAngles);
         AssertNear(0, 216.87f, 0, GameObject.Find("Obj1").transform.rotation.eulerAngles);
+
+        Run("load CustomAimMode");
+        GameObject.Find("Obj1").transform.position = new Vector3(-6, 0, 0);
+        Run("frames 1");
+        AssertNear(0, 143.13f, 0, GameObject.Find("Obj1").transform.rotation.eulerAngles);
     }
 }

@@ -16,9 +16,9 @@ public abstract class SceneTest
     /// <summary>A straight stroke to the right.</summary>
     protected static readonly (float x, float y)[] Line = { (0, 0), (0.5f, 0), (1, 0), (1.5f, 0), (2, 0) };
 
-    /// <summary>A stroke that starts at its centre and goes round it at radius 2.</summary>
-    protected static readonly (float x, float y)[] Circle = new[] { (0f, 0f) }
-        .Concat(Enumerable.Range(0, 12).Select(i => (2 * MathF.Cos(i * MathF.PI / 6), 2 * MathF.Sin(i * MathF.PI / 6))))
+    /// <summary>A closed stroke round the origin at radius 2, ending where it began.</summary>
+    protected static readonly (float x, float y)[] Circle = Enumerable.Range(0, 25)
+        .Select(i => (2 * MathF.Cos(i * MathF.PI / 12), 2 * MathF.Sin(i * MathF.PI / 12)))
         .ToArray();
 
     protected SceneTest()

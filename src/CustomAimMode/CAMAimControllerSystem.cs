@@ -106,16 +106,17 @@ namespace CustomAimMode
         }
 
         /// <summary>
-        /// Each branch overwrites the free-look axis values every frame rather than adding to them,
-        /// so a zero look input sets them to zero.
+        /// Outside aiming the look input turns the free-look axes, adding to them every frame, so a
+        /// zero look input leaves them where they are; aiming pins the Y axis at zero and sets X
+        /// from the input.
         /// </summary>
         private void Update()
         {
             switch (GameManager.Instance.AimController.IsAiming)
             {
                 case false:
-                    freeLookCam.m_YAxis.Value = (lookRate * lookDirectionValue.y);
-                    freeLookCam.m_XAxis.Value = (lookRate * lookDirectionValue.x);
+                    freeLookCam.m_YAxis.Value += (lookRate * lookDirectionValue.y);
+                    freeLookCam.m_XAxis.Value += (lookRate * lookDirectionValue.x);
 
                     // With t = lerpSmoothness the roll moves only a small, frame-rate dependent
                     // step. From 0 toward -15 with t = 0.005, SmoothStep gives about -0.0011 in

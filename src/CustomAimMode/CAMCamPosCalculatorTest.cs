@@ -56,9 +56,9 @@ namespace CustomAimMode
 
             xAngle = Vector3.Angle(xDirection, new Vector3(0, 0, 1));
 
-            // Vector3.Angle only returns 0 to 180, so cameras on the negative X side are mirrored
+            // Vector3.Angle only returns 0 to 180, so cameras on obj1's negative X side are mirrored
             // into 180 to 360.
-            if (cineCamera.position.x < 0) xAngle = 360f - xAngle;
+            if (xDirection.x < 0) xAngle = 360f - xAngle;
 
             float relativeY = cineCamera.position.y - obj1.position.y;
             // LerpAngle clamps t to 0..1. relativeY -1 gives -20, relativeY 1 gives 0, and

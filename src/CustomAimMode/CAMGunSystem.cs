@@ -113,6 +113,7 @@ namespace CustomAimMode
                         gameObject.transform.forward * 150;
                     aimTarget.transform.position = direction;
                     gameObject.transform.LookAt(aimTarget.transform.position);
+                    Destroy(aimTarget);
 
                     StartCoroutine(AimCameraConfinamentCoroutine());
 

@@ -16,6 +16,8 @@ namespace UnityEngine
             this.y = y;
         }
 
+        public static Vector2 zero => new Vector2(0, 0);
+
         public float magnitude => (float)Math.Sqrt(x * x + y * y);
 
         public Vector2 normalized

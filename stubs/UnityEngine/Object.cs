@@ -174,6 +174,8 @@ namespace UnityEngine
         /// <summary>Stops only this enumerator instance.</summary>
         public void StopCoroutine(IEnumerator routine) => Engine.routines.RemoveAll(r => r.enumerator == routine);
 
+        public void StopCoroutine(Coroutine routine) => Engine.routines.Remove(routine);
+
         public void StopAllCoroutines() => Engine.routines.RemoveAll(r => r.owner == this);
     }
 
