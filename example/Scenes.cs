@@ -58,7 +58,7 @@ internal static class Scenes
 
         var player = new GameObject("Player") { tag = "Player" };
         Add<Rigidbody2D>(player);
-        Add<PlaYERmOVEMENT>(player);
+        Add<PlayerMovement>(player);
         Add<Mana>(player).manaBarImage = Add<Image>(new GameObject("ManaBar"));
         var shooting = Add<Shooting>(player);
         shooting.projectilePrefab = bullet;
@@ -106,7 +106,7 @@ internal static class Scenes
         Add<ScoreManager>(score).scoreText = Add<TextMeshProUGUI>(score);
         var pausePanel = new GameObject("PausePanel");
         pausePanel.SetActive(false);
-        var ui = Add<UIMaNAGER>(new GameObject("UIManager"));
+        var ui = Add<UIManager>(new GameObject("UIManager"));
         ui.pauseUI = pausePanel;
         Button("Pause", ui.OnEntetrPausePress);
         Button("Resume", ui.OnGameResumePress);

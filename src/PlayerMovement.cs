@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class PlaYERmOVEMENT : MonoBehaviour
+public class PlayerMovement : MonoBehaviour
 {
 
     private Rigidbody2D rb;

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-public class UIMaNAGER : MonoBehaviour
+public class UIManager : MonoBehaviour
 {
     public GameObject pauseUI;
 

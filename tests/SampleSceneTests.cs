@@ -15,7 +15,7 @@ public class SampleSceneTests : SceneTest
     public void PauseStopsTimeResumeRestartsItExitLeavesForGameOver()
     {
         var mana = Get<Mana>("Player");
-        var ui = Object.FindObjectOfType<UIMaNAGER>();
+        var ui = Object.FindObjectOfType<UIManager>();
         Run("key space down", "frames 1", "click Pause");
         Assert.True(ui.pauseUI.activeSelf);
         Run("frames 50");

@@ -517,12 +517,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			invoker0.Invoke(default);
 		}
 
-		/// <summary>
-		/// The odd casing is kept as it stands because the method name has to line up with the type
-		/// name exactly.
-		/// </summary>
 		[Preserve]
-		public static void PlaYERmOVEMENT_op_Implicit()
+		public static void PlayerMovement_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			bool result;
@@ -533,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void PlaYERmOVEMENT_op_Equality()
+		public static void PlayerMovement_op_Equality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
@@ -545,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void PlaYERmOVEMENT_op_Inequality()
+		public static void PlayerMovement_op_Inequality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
@@ -666,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void UIMaNAGER_op_Implicit()
+		public static void UIManager_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			bool result;
@@ -677,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void UIMaNAGER_op_Equality()
+		public static void UIManager_op_Equality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
@@ -689,7 +685,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void UIMaNAGER_op_Inequality()
+		public static void UIManager_op_Inequality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
