@@ -122,7 +122,7 @@ public static class Host
             case Mana m: return $"mana {m.currentMana:F1}";
             case PlayerDamageLogic p: return $"health {p.currentHealth}";
             case EnemyHealthLogic e: return $"health {e.currentHealth}";
-            case DraingInput s: return $"spell \"{s.currentSpell}\"";
+            case DrawingInput s: return $"spell \"{s.currentSpell}\"";
             case CinemachineFreeLook f:
                 return $"priority {f.Priority} axes ({f.m_XAxis.Value:F3}, {f.m_YAxis.Value:F3}) recentering {f.m_XAxisRecentering.m_enabled}";
             case CinemachineVirtualCamera v:

@@ -63,7 +63,7 @@ internal static class Scenes
         var shooting = Add<Shooting>(player);
         shooting.projectilePrefab = bullet;
         shooting.shootPoint = player.transform;
-        var drawing = Add<DraingInput>(player);
+        var drawing = Add<DrawingInput>(player);
         var damage = Add<PlayerDamageLogic>(player);
         damage.healthBar = Add<Image>(new GameObject("HealthBar"));
         Add<PlayerHealth>(player);
@@ -74,7 +74,7 @@ internal static class Scenes
         Add<Trail>(trail);
 
         var caster = new GameObject("SpellCaster");
-        var picker = Add<SpecIALABILITYSPAWN>(caster);
+        var picker = Add<SpecialAbilitySpawn>(caster);
         picker.player = player.transform;
         picker.drawing = drawing;
         var ring = new GameObject("Ring");

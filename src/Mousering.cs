@@ -3,12 +3,12 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Shows a ring at the point where a ready spell would land, using the same clamp as
-/// SpecIALABILITYSPAWN.SelectLocation.
+/// SpecialAbilitySpawn.SelectLocation.
 /// </summary>
 public class Mousering : MonoBehaviour
 {
     
-    public SpecIALABILITYSPAWN locationPicker;
+    public SpecialAbilitySpawn locationPicker;
 
     [Header("Ring Settings")]
     public GameObject ringObject;       // The ring to display

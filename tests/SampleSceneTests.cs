@@ -88,7 +88,7 @@ public class SampleSceneTests : SceneTest
     [Fact]
     public void StrokesQueueShapesAtManaCostAndAFourthDropsTheOldest()
     {
-        var drawing = Get<DraingInput>("Player");
+        var drawing = Get<DrawingInput>("Player");
         Stroke(Line);
         Assert.Equal("line", drawing.currentSpell);
         Assert.InRange(Get<Mana>("Player").currentMana, 80f, 81f);
@@ -105,7 +105,7 @@ public class SampleSceneTests : SceneTest
     [Fact]
     public void UnrecognisedStrokeOrTooLittleManaQueuesNothing()
     {
-        var drawing = Get<DraingInput>("Player");
+        var drawing = Get<DrawingInput>("Player");
         var mana = Get<Mana>("Player");
         Stroke(new[] { (0f, 0f), (1f, 0f), (1f, 1f) });
         Assert.Empty(drawing.spellCombination);
@@ -121,7 +121,7 @@ public class SampleSceneTests : SceneTest
     [Fact]
     public void QCastsAtTheMouseClampedToSpellRadiusWhereTheRingShowed()
     {
-        var drawing = Get<DraingInput>("Player");
+        var drawing = Get<DrawingInput>("Player");
         var ring = Object.FindObjectOfType<Mousering>().ringObject;
         Stroke(Line);
         Run(Mouse(8, 0), "frames 1");
@@ -145,7 +145,7 @@ public class SampleSceneTests : SceneTest
 
         Cast(1, 1, Line, Line);
         Assert.Single(All("LineSpell(Clone)"));
-        Assert.Empty(Get<DraingInput>("Player").spellCombination);
+        Assert.Empty(Get<DrawingInput>("Player").spellCombination);
     }
 
     [Fact]

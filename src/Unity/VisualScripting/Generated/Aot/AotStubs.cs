@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void DraingInput_op_Implicit()
+		public static void DrawingInput_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			bool result;
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void DraingInput_op_Equality()
+		public static void DrawingInput_op_Equality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void DraingInput_op_Inequality()
+		public static void DrawingInput_op_Inequality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
@@ -588,11 +588,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// The name is kept with its existing casing. The stub does not depend on it compiling
-		/// against that type, since its operands are declared as UnityEngine.Object.
+		/// The stub does not depend on compiling against the named type, since its operands are
+		/// declared as UnityEngine.Object.
 		/// </summary>
 		[Preserve]
-		public static void SpecIALABILITYSPAWN_op_Implicit()
+		public static void SpecialAbilitySpawn_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			bool result;
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void SpecIALABILITYSPAWN_op_Equality()
+		public static void SpecialAbilitySpawn_op_Equality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		[Preserve]
-		public static void SpecIALABILITYSPAWN_op_Inequality()
+		public static void SpecialAbilitySpawn_op_Inequality()
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Casts the queued combination at a clamped spot when q is held while a spell is ready.
 /// </summary>
-public class SpecIALABILITYSPAWN : MonoBehaviour
+public class SpecialAbilitySpawn : MonoBehaviour
 {
     [Header("Player Settings")]
     public Transform player;  // Reference to the player object
@@ -13,7 +13,7 @@ public class SpecIALABILITYSPAWN : MonoBehaviour
     public bool spellReady = false; // Tracks if the spell is ready
     public bool locReady = false;
     public Vector3 selectedLocation; // Where the player wants the spell to land
-    public DraingInput drawing;
+    public DrawingInput drawing;
 
     // Update is called once per frame
     void Update()
@@ -61,7 +61,7 @@ public class SpecIALABILITYSPAWN : MonoBehaviour
                     break;
             }
             
-            // Clearing the combination and the string keeps DraingInput from casting the same
+            // Clearing the combination and the string keeps DrawingInput from casting the same
             // shapes again.
             drawing.spellCombination.Clear();
             drawing.currentSpell = "";

@@ -4,9 +4,9 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Turns left-button strokes into shapes and queues up to three of them as a spell combination for
-/// SpecIALABILITYSPAWN to cast.
+/// SpecialAbilitySpawn to cast.
 /// </summary>
-public class DraingInput : MonoBehaviour
+public class DrawingInput : MonoBehaviour
 {
     private List<Vector2> drawnPoints;
     private bool isDrawing;
@@ -16,7 +16,7 @@ public class DraingInput : MonoBehaviour
     public float drawingThreshold = 0.1f; // The distance threshold to register points as part of a drawing
     public float recognitionThreshold = 0.2f; // Adjust for how sensitive shape recognition is
 
-    public SpecIALABILITYSPAWN locationPicker; // Reference to SpecialAbility script
+    public SpecialAbilitySpawn locationPicker; // Reference to SpecialAbility script
     public List<string> spellCombination = new List<string>(); // Combination of shapes
 
     // UI
@@ -115,7 +115,7 @@ public class DraingInput : MonoBehaviour
             {
                 locationPicker.spellReady = true;
                 // For example, shapes circle, line, circle give "circle-line-circle", which
-                // SpecIALABILITYSPAWN matches against its cases.
+                // SpecialAbilitySpawn matches against its cases.
                 currentSpell = string.Join("-", spellCombination); // Combine the combination into a string (e.g., "circle-line-circle")
             }
         }
