@@ -84,7 +84,7 @@ namespace CustomAimMode
                     playerTPCam.Follow.position = stoppedCameraPosition
                                                   + new Vector3(.5f, -.5f, 0);
 
-                    CAMUtilities.Instance.isAimGunConstraintOn(
+                    CAMUtilities.Instance.SetConstraintWeight(
                                                  CAMUtilities.Instance.AimGunHandShotGun, 1);
 
                     break;
@@ -93,10 +93,10 @@ namespace CustomAimMode
                     freeLookCam.m_YAxisRecentering.m_enabled = false;
                     freeLookCam.m_XAxisRecentering.m_enabled = false;
 
-                    CAMUtilities.Instance.isAimGunConstraintOn(
+                    CAMUtilities.Instance.SetConstraintWeight(
                                                  CAMUtilities.Instance.AimGunHandShotGun, 0);
 
-                    CAMUtilities.Instance.isAimGunConstraintOn(
+                    CAMUtilities.Instance.SetConstraintWeight(
                                                  CAMUtilities.Instance.HandIkAimConstraint, 0);
 
                     playerTPCam.Priority = 8;
@@ -121,20 +121,16 @@ namespace CustomAimMode
                     // With t = lerpSmoothness the roll moves only a small, frame-rate dependent
                     // step. From 0 toward -15 with t = 0.005, SmoothStep gives about -0.0011 in
                     // one frame.
-                    var rollx = Mathf.SmoothStep(playerTPCam.m_Lens.Dutch,
+                    playerTPCam.m_Lens.Dutch = Mathf.SmoothStep(playerTPCam.m_Lens.Dutch,
                         freeLookRollDefaultValue, lerpSmoothness);
-
-                    playerTPCam.m_Lens.Dutch = rollx;
                     break;
 
                 case true:
                     freeLookCam.m_YAxis.Value = 0;
                     freeLookCam.m_XAxis.Value = (lookRate * lookDirectionValue.x);
 
-                    var rollxx = Mathf.SmoothStep(playerTPCam.m_Lens.Dutch,
+                    playerTPCam.m_Lens.Dutch = Mathf.SmoothStep(playerTPCam.m_Lens.Dutch,
                         TPCamRollDefaultValue, lerpSmoothness);
-
-                    playerTPCam.m_Lens.Dutch = rollxx;
 
                     // The height is always rebuilt from stoppedCameraPosition, so it does not
                     // drift. With lookRate 0.01, input y 1 and divider 100, the target sits 0.0001
@@ -153,17 +149,14 @@ namespace CustomAimMode
                     // Any input that is not positive, including zero, frames the shot toward 0.7.
                     if (lookDirectionValue.x > 0.0f)
                     {
-                        var screenX = Mathf.SmoothStep(composer.m_ScreenX, 1.2f, lerpSmoothness);
-                        composer.m_ScreenX = screenX;
+                        composer.m_ScreenX = Mathf.SmoothStep(composer.m_ScreenX, 1.2f, lerpSmoothness);
                     }
                     else
                     {
-                        var screenX = Mathf.SmoothStep(composer.m_ScreenX, 0.7f, lerpSmoothness);
-                        composer.m_ScreenX = screenX;
+                        composer.m_ScreenX = Mathf.SmoothStep(composer.m_ScreenX, 0.7f, lerpSmoothness);
                     }
 
-                    var screenY = Mathf.SmoothStep(composer.m_ScreenY, 0.5f, lerpSmoothness);
-                    composer.m_ScreenY = screenY;
+                    composer.m_ScreenY = Mathf.SmoothStep(composer.m_ScreenY, 0.5f, lerpSmoothness);
 
                     // Moves the target along world X, not along the camera's right, at
                     // horizontalMovementSpeed units per second for full input.

@@ -106,16 +106,16 @@ namespace CustomAimMode
                     // from going below zero.
                     GameManager.Instance.CrosshairUi.LoadedAmmo--;
 
-                    GameObject aimTarget = new GameObject("AimTarget");
+                    GameObject shotTarget = new GameObject("AimTarget");
                     // A point 150 units along this object's forward direction, so LookAt keeps the
                     // current heading.
-                    Vector3 direction = gameObject.transform.position +
+                    Vector3 shotPoint = gameObject.transform.position +
                         gameObject.transform.forward * 150;
-                    aimTarget.transform.position = direction;
-                    gameObject.transform.LookAt(aimTarget.transform.position);
-                    Destroy(aimTarget);
+                    shotTarget.transform.position = shotPoint;
+                    gameObject.transform.LookAt(shotTarget.transform.position);
+                    Destroy(shotTarget);
 
-                    StartCoroutine(AimCameraConfinamentCoroutine());
+                    StartCoroutine(AimCameraConfinementCoroutine());
 
                     GameManager.Instance.AimController.IsShooting = false;
                 }
@@ -128,7 +128,7 @@ namespace CustomAimMode
         /// Points the aim camera at the confinement sphere for one second, then hands it back to
         /// aimTarget.
         /// </summary>
-        private IEnumerator AimCameraConfinamentCoroutine()
+        private IEnumerator AimCameraConfinementCoroutine()
         {
             playerTPCam.m_LookAt = confinementSphere;
             aimTarget.rotation = Camera.main.transform.rotation;

@@ -28,7 +28,7 @@ namespace CustomAimMode
         /// <summary>
         /// Sets how strongly the constraint applies: 1 turns it fully on, 0 off.
         /// </summary>
-        public void isAimGunConstraintOn(MultiAimConstraint constraint, float weight)
+        public void SetConstraintWeight(MultiAimConstraint constraint, float weight)
         {
             constraint.weight = weight;
         }
