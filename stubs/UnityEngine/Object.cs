@@ -171,9 +171,6 @@ namespace UnityEngine
         /// <summary>Runs the routine to its first yield at once.</summary>
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
 
-        /// <summary>Stops only this enumerator instance.</summary>
-        public void StopCoroutine(IEnumerator routine) => Engine.routines.RemoveAll(r => r.enumerator == routine);
-
         public void StopCoroutine(Coroutine routine) => Engine.routines.Remove(routine);
 
         public void StopAllCoroutines() => Engine.routines.RemoveAll(r => r.owner == this);
